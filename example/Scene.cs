@@ -7,9 +7,9 @@ public class Scene
 {
 	const BindingFlags Own = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 
-	public readonly playercharcter screen = new playercharcter();
+	readonly playercharcter screen = new playercharcter();
 
-	public readonly List<GameObject> objects = new List<GameObject>();
+	readonly List<GameObject> objects = new List<GameObject>();
 
 	public Scene()
 	{
